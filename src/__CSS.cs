@@ -1,0 +1,6 @@
+namespace ProConOS_eCLR
+{
+	public struct __CSS
+	{
+	}
+}
